@@ -173,11 +173,11 @@ namespace BradeVel.Drivers.LORLERIO_CSIO
 			usDev  = System.Convert.ToUInt16(obj);
 			if (bSave)		// DDX_SAVE
 			{
-				if (combo.SelectedIndex == -1 || edit.Text.Length <= 0)
-					return 0xFFFFFFFF;
-
-				// Joins the prefix and the typed number, e.g. "DM" and "100" give "DM100".
+				// Joins the prefix and the typed number, e.g. "DM" and "100" give "DM100". With no
+				// prefix or no number the text is emptied, so that it fails below like bad text.
 				str = combo.Text + edit.Text;
+				if (combo.SelectedIndex == -1 || edit.Text.Length <= 0)
+					str = "";
 				fBit = false;
 				if(Group=="guibitdevice")
 					fBit = true;
