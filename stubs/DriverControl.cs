@@ -146,7 +146,8 @@ namespace BradeVel.BaseClasses.EditDriver
 		public void SetDefaultValue(bool bShow)
 		{
 			DriverAPIs defaults = new DriverAPIs();
-			defaults.Load(Path.ChangeExtension(GetType().Assembly.Location, ".def"));
+			// CodeBase, not Location: the assembly may run from a shadow copy.
+			defaults.Load(Path.ChangeExtension(new Uri(GetType().Assembly.CodeBase).LocalPath, ".def"));
 			foreach (String key in m_TitleTbl.Keys)
 				m_api[key] = defaults[key];
 			if (bShow) DoDataExchange(false);
