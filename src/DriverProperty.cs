@@ -68,15 +68,13 @@ namespace BradeVel.Drivers.LORLERIO_CSIO
 			// "BradeVel.Drivers.LORLERIO_CSIO.String", from this assembly.
 			string resName = string.Format("{0}.String", this.GetType().Namespace);
 			ResourceManager RM = new System.Resources.ResourceManager(resName, Assembly.GetExecutingAssembly());
-			String strString = RM.GetString("Name");
-			return strString;
+			return RM.GetString("Name");
 		}
 		public override Object GetPropertyMakerName(UInt32 DriverID)
 		{
 			string resName = string.Format("{0}.String", this.GetType().Namespace);
 			ResourceManager RM = new System.Resources.ResourceManager(resName, Assembly.GetExecutingAssembly());
-			String strString = RM.GetString("MakerName");
-			return strString;
+			return RM.GetString("MakerName");
 		}
 	}
 }

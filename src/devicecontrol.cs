@@ -67,9 +67,7 @@ namespace BradeVel.Drivers.LORLERIO_CSIO
 		#region 機能拡張したモジュールの仮想関数群
 		public override void ControlInitialize(String strGroup, UInt16 usModel, String strAddress)
 		{
-			ComboBox combo = null;
-
-			combo = (ComboBox)ControlGet("ComboDeviceType");
+			ComboBox combo = (ComboBox)ControlGet("ComboDeviceType");
 			// The same prefix gets a different code in the bit and word groups (T is 0x00E0 for
 			// bits, 0x0060 for words), so the table must be filled for the group in use.
 			if(usModel==1){
@@ -159,7 +157,7 @@ namespace BradeVel.Drivers.LORLERIO_CSIO
 			TextBox edit    = (TextBox)ControlGet("EditAddress");
 			ComboBox combo  = (ComboBox)ControlGet("ComboDeviceType");
 			String str;
-			UInt16  usDev, usAdr;
+			UInt16  usDev;
 			Boolean fBit;
 			Byte[]		addbyte = new Byte[4];	// アドレス文字
 
@@ -185,14 +183,14 @@ namespace BradeVel.Drivers.LORLERIO_CSIO
 				if (str.Length <= 32 && m_api.StringToDeviceItem(usDev, str, ref addbyte, fBit)==0){
 					if(m_api.DeviceItemToString(usDev, addbyte, ref str, fBit)==0){
 						m_api["dev,address"] = str;
-						return (uint)0;
+						return 0;
 					}
 				}
 				// On any failure nothing is stored, and the address box is selected and focused so
 				// the operator can correct it.
 				edit.SelectAll();
 				edit.Focus();
-				return (UInt32) 0xFFFFFFFF;
+				return 0xFFFFFFFF;
 			}
 			else		// DDX_RESTORE
 			{
@@ -213,8 +211,8 @@ namespace BradeVel.Drivers.LORLERIO_CSIO
 						// Bytes 2 and 3 hold the device code, low byte first. For example, 0x85
 						// and 0x00 give 0x0085, which the table names "A" or "AR". A code not in
 						// the table falls through to the failure result.
-						usCode =  (Byte)addbyte[2];
-						usCode |= (UInt16)(((UInt16)((Byte)addbyte[3]))<<8); 
+						usCode =  addbyte[2];
+						usCode |= (UInt16)(addbyte[3]<<8);
 						strCodeName = (String)m_Tbl[(int)usCode];
 						if (strCodeName != null && strCodeName != "")
 						{
@@ -222,14 +220,14 @@ namespace BradeVel.Drivers.LORLERIO_CSIO
 							// Relies on the driver's text starting with the table name, so
 							// removing that many characters leaves the number.
 							edit.Text = str.Substring(strCodeName.Length);
-							return (uint)0;
+							return 0;
 						}
 					}
 					else
 					{
 						combo.Text = "...";
 						edit.Text = str;
-						return (uint)0;
+						return 0;
 					}
 				}
 				else

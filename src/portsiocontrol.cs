@@ -120,7 +120,7 @@ namespace BradeVel.Drivers.LORLERIO_CSIO
 			SetTimeout(bSave);
 			SetRetry(bSave);
 			SetTxWait(bSave);
-			return (uint)0;
+			return 0;
 		}
 
 		void SetTimeout(bool bSave)
