@@ -15,9 +15,9 @@ namespace BradeVel.Drivers.LORLERIO_CSIO
 			InitializeComponent();
 
 			Group = "guimachinesio";
-			m_TitleTbl[string.Format("[node],{0}", "model")] = lbPlcModel.Text;
-			m_TitleTbl[string.Format("[node],{0}", "unitno")] = lbUnitNo.Text;
-            m_TitleTbl[string.Format("[node],{0}", "monmode")] = lbMode.Text;
+			m_TitleTbl["[node],model"] = lbPlcModel.Text;
+			m_TitleTbl["[node],unitno"] = lbUnitNo.Text;
+            m_TitleTbl["[node],monmode"] = lbMode.Text;
 		}
 
 		protected override void Dispose(bool disposing)
@@ -350,10 +350,10 @@ namespace BradeVel.Drivers.LORLERIO_CSIO
 		#region データのやり取り03使用。生成されたコードではありません
 		public override uint DoDataExchange(bool bSave)
 		{
-			DDX_Radio(bSave, rdCLink, string.Format("[node],{0}", "model"), "0");
-            DDX_Radio(bSave, rdCVLink, string.Format("[node],{0}", "model"), "1");
+			DDX_Radio(bSave, rdCLink, "[node],model", "0");
+            DDX_Radio(bSave, rdCVLink, "[node],model", "1");
             SetUnitNo(bSave);
-            DDX_Check(bSave, chMonMode, string.Format("[node],{0}", "monmode"));
+            DDX_Check(bSave, chMonMode, "[node],monmode");
 
 			return 0;
 		}
@@ -374,7 +374,7 @@ namespace BradeVel.Drivers.LORLERIO_CSIO
 				udUnitNo.Text = decUnitNoOldVal.ToString();
 				udUnitNo.Value = decUnitNoOldVal;
 			}
-			DDX_Text(bSave, udUnitNo, string.Format("[node],{0}", "unitno"));
+			DDX_Text(bSave, udUnitNo, "[node],unitno");
 			decUnitNoOldVal = udUnitNo.Value;
 		}
 		#endregion
