@@ -157,7 +157,7 @@ namespace BradeVel.Drivers.LORLERIO_CSIO
 			TextBox edit    = (TextBox)ControlGet("EditAddress");
 			ComboBox combo  = (ComboBox)ControlGet("ComboDeviceType");
 			String str;
-			UInt16  usDev;
+			UInt16  usModel;
 			Boolean fBit;
 			Byte[]		addbyte = new Byte[4];	// アドレス文字
 
@@ -168,7 +168,7 @@ namespace BradeVel.Drivers.LORLERIO_CSIO
 			// EditObject 共用データ名 "dev,model" の値を取得する。
 			obj = m_api["dev,model"];
 			if(obj==null) return 0xFFFFFFFF;
-			usDev  = System.Convert.ToUInt16(obj);
+			usModel = System.Convert.ToUInt16(obj);
 			if (bSave)		// DDX_SAVE
 			{
 				// Joins the prefix and the typed number, e.g. "DM" and "100" give "DM100". With no
@@ -180,8 +180,8 @@ namespace BradeVel.Drivers.LORLERIO_CSIO
 				if(Group=="guibitdevice")
 					fBit = true;
 				// アドレスをバイナリ化し文字に戻し、同期をとる（桁合わせ）
-				if (str.Length <= 32 && m_api.StringToDeviceItem(usDev, str, ref addbyte, fBit)==0){
-					if(m_api.DeviceItemToString(usDev, addbyte, ref str, fBit)==0){
+				if (str.Length <= 32 && m_api.StringToDeviceItem(usModel, str, ref addbyte, fBit)==0){
+					if(m_api.DeviceItemToString(usModel, addbyte, ref str, fBit)==0){
 						m_api["dev,address"] = str;
 						return 0;
 					}
@@ -198,9 +198,9 @@ namespace BradeVel.Drivers.LORLERIO_CSIO
 				fBit = false;
 				if(Group=="guibitdevice")
 					fBit = true;
-				if (m_api.StringToDeviceItem(usDev,str, ref addbyte, fBit)==0)
+				if (m_api.StringToDeviceItem(usModel,str, ref addbyte, fBit)==0)
 				{
-					m_api.DeviceItemToString(usDev, addbyte, ref str, fBit);
+					m_api.DeviceItemToString(usModel, addbyte, ref str, fBit);
 					// Text starting with a letter carries a prefix to split off. Any other text is
 					// shown under "...".
 					if (Char.IsLetter(str,0))
@@ -242,8 +242,8 @@ namespace BradeVel.Drivers.LORLERIO_CSIO
 						byType = 1;
 					else
 						byType = 2;
-					m_api.GetDefaultAddress(usDev, byType, ref addbyte);
-					m_api.DeviceItemToString(usDev, addbyte, ref str, fBit);
+					m_api.GetDefaultAddress(usModel, byType, ref addbyte);
+					m_api.DeviceItemToString(usModel, addbyte, ref str, fBit);
 					m_api["dev,address"] = str;
 					return DoDataExchange(bSave);
 				}
